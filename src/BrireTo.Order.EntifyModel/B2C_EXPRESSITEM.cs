@@ -26,19 +26,19 @@ namespace BrireTo.Order.EntifyModel
 		private string _sp_id;
 		private string _yfje;
 		private string _jsyfje;
-        [OracleDbType("NUMBER")]
+        [OracleDbType("NUMBER"), PrimaryKey]
 		public string JLBH
 		{
 			set{ _jlbh=value;}
 			get{return _jlbh;}
 		}
-        [OracleDbType("NUMBER")]
+        [OracleDbType("NUMBER"), PrimaryKey]
 		public string DHDBH
 		{
 			set{ _dhdbh=value;}
 			get{return _dhdbh;}
 		}
-        [OracleDbType("NUMBER")]
+        [OracleDbType("NUMBER"), PrimaryKey]
 		public string INX
 		{
 			set{ _inx=value;}

@@ -29,7 +29,7 @@ namespace BrireTo.Order.EntifyModel
         {
             this._id = pk_ID;
         }
-        [OracleDbType("NUMBER")]
+        [OracleDbType("NUMBER"), PrimaryKey]
         public string ID
         {
             get { return this._id; }

@@ -25,6 +25,16 @@ namespace BrireTo.Order.EntifyModel.Tests
             Assert.Equal("VARCHAR2", type.GetProperty("BMDM").GetCustomAttribute<OracleDbTypeAttribute>().DbType);
         }
 
+        [Theory]
+        [InlineData(typeof(B2C_EXPRESSITEMInfo), "DHDBH,INX,JLBH")]
+        [InlineData(typeof(B2C_ZTDDDEFInfo), "ID")]
+        public void KeyedTableMarksTheColumnsOfItsKeyConstructor(System.Type type, string keys)
+        {
+            Assert.Equal(keys, string.Join(",", type.GetProperties()
+                .Where(p => p.GetCustomAttribute<PrimaryKeyAttribute>() != null)
+                .Select(p => p.Name).OrderBy(n => n)));
+        }
+
         [Fact]
         public void ProcedureModelTellsNameAndParameterDirections()
         {
